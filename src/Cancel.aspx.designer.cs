@@ -1,0 +1,7 @@
+namespace dalteTra
+{
+    public partial class Cancel
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+    }
+}

@@ -1,0 +1,23 @@
+using dalteTra.CurrencyWS;
+using dalteTra.Logic.BLL.Base;
+
+namespace dalteTra.Logic.DAL.Repository.uStoreWsApi
+{
+    /// <summary>
+    /// Wraps the currency web service using the admin credentials from settings.
+    /// </summary>
+    public class CurrencyWSConsumer
+    {
+        /// <summary>
+        /// Returns the currency details for the id, as the service gives them.
+        /// </summary>
+        public static CurrencyInfo GetCurrency(int currencyId)
+        {
+            using (CurrencyWSSoapClient service = new CurrencyWSSoapClient())
+            {
+                var currency = service.GetCurrency(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, currencyId);
+                return currency;
+            }
+        }
+    }
+}

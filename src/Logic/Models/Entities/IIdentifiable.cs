@@ -1,0 +1,10 @@
+namespace dalteTra.Logic.Models.Entities
+{
+    public interface IIdentifiable
+    {
+        /// <summary>
+        /// Numeric identity of an entity.
+        /// </summary>
+        int GetId();
+    }
+}
