@@ -12,7 +12,7 @@ using dalteTra.Logic.Models.Punchout.OrderPo;
 using System.Net;
 using dalteTra.Logic.BLL.Base;
 using dalteTra.Logic.Models.Entities.uStoreDb;
-using dalteTra.Logic.DAL.Repository;
+using uStoreWsApi = dalteTra.Logic.DAL.Repository.uStoreWsApi;
 using System.IO;
 using dalteTra.Logic;
 

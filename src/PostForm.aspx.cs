@@ -6,13 +6,14 @@ using System.Linq;
 using System.Text;
 using dalteTra.CurrencyWS;
 using dalteTra.Logic.BLL.Base;
-using dalteTra.Logic.DAL.Repository;
+using uStoreWsApi = dalteTra.Logic.DAL.Repository.uStoreWsApi;
 using dalteTra.Logic.Models;
 using dalteTra.Logic.Models.Entities.PunchoutDb;
 using dalteTra.Logic.Models.Enums;
 using dalteTra.Logic.Models.Punchout.CartSubmission;
 using dalteTra.OrderProductWS;
 using dalteTra.OrderWS;
+using Order = dalteTra.OrderWS.Order;
 using dalteTra.StoreWS;
 
 namespace dalteTra
@@ -117,7 +118,7 @@ namespace dalteTra
                                     {
                                         ExternalId = dial.ExternalID,
                                         Name = dial.Name,
-                                        Value = uStoreWsApi.CustomizationDialWSConsumer.GetCustomizationDialValue(orderProduct.OrderProductID, dial.ID),
+                                        Value = uStoreWsApi.CustomizationDialWSConsumer.GetCustomizationDialValue(orderProduct.OrderProductID, dial.CustomizationDialID),
                                         IsProperty = "0"
                                     })
                                     .ToList();

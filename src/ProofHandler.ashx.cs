@@ -2,7 +2,7 @@ using log4net;
 using System;
 using System.Web;
 using dalteTra.Logic;
-using dalteTra.Logic.DAL.Repository;
+using uStoreWsApi = dalteTra.Logic.DAL.Repository.uStoreWsApi;
 using dalteTra.OrderProductWS;
 
 namespace dalteTra

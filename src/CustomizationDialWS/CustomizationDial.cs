@@ -64,6 +64,8 @@ namespace dalteTra.CustomizationDialWS {
         
         private ReturnObject returnObjectField;
         
+        private string externalIDField;
+        
         /// <remarks/>
         public bool IsMandatoryField {
             get {
@@ -337,6 +339,16 @@ namespace dalteTra.CustomizationDialWS {
             }
             set {
                 this.returnObjectField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ExternalID {
+            get {
+                return this.externalIDField;
+            }
+            set {
+                this.externalIDField = value;
             }
         }
     }

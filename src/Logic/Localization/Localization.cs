@@ -179,8 +179,8 @@ namespace dalteTra.Logic.Localization
                                     // A null string from the service is stored as the
                                     // No_Localization marker, so a missing resource shows a
                                     // visible placeholder rather than an empty label.
-                                    var _loc = locWs.GetLocalizedString(dalteTra.Logic.AppSettings.current.AdminUserName,
-                                                                       dalteTra.Logic.AppSettings.current.AdminPassword,
+                                    var _loc = locWs.GetLocalizedString(dalteTra.AppSettings.current.AdminUserName,
+                                                                       dalteTra.AppSettings.current.AdminPassword,
                                                                        loc.Item1, cultureId) ?? LocalizationCache.No_Localization;
                                     // Sets the mapped value
                                     loc.Item2.SetValue(localization, _loc);

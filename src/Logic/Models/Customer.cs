@@ -44,7 +44,7 @@ namespace dalteTra.Logic.Models
         public static int GetSelectedCultureId(string sessionId)
         {
             var customer = GetBySessionID(sessionId);
-            return customer != null ? customer.SelectedCultureId : Logic.AppSettings.current.CultureID;
+            return customer != null ? customer.SelectedCultureId : AppSettings.current.CultureID;
         }
         /// <summary>
         /// Does nothing without a saved customer. It changes the session instance in place, so no
