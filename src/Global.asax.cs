@@ -9,6 +9,7 @@ namespace dalteTra
     {
         protected void Application_Start(Object sender, EventArgs e)
         {
+            log4net.Config.XmlConfigurator.Configure();
         }
     }
 }

@@ -170,7 +170,7 @@ namespace dalteTra
             Localization loc = Localization.Get(cultureId);
 
             var items = repository
-                .GetProductsByProductGroupId(id, cultureId, user.uStoreUserId)
+                .GetProductsByProductGroupId(id, cultureId, AppSettings.current.StoreID)
                 .Select(e => Convert(e, loc));
 
             list.AddRange(items);

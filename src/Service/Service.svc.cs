@@ -23,6 +23,7 @@ using System.Diagnostics;
 
 namespace dalteTra.Service
 {
+[AspNetCompatibilityRequirements(RequirementsMode = AspNetCompatibilityRequirementsMode.Allowed)]
 public class Service : IService
 {
 	private Response ProcessRequest(Func<Response> func)
