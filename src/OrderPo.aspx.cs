@@ -211,6 +211,7 @@ namespace dalteTra
 
                 Log.InfoFormat("Send Confirmation To Punchout: {0}", JsonConvert.SerializeObject(request.Params));
             }
+            r.GetResponse().Close();
         }
 
         private void UpdateUserAddress(PunchOutCompletionResponse response, Order order, int userId)

@@ -39,7 +39,7 @@ namespace MonoWcf
     }
 
     // 2) Mono runs WCF operations on a pool thread with HttpContext.Current == null even with
-    //    aspNetCompatibilityEnabled. Endpoint behavior (web.config behaviorExtension) that wraps
+    //    aspNetCompatibilityEnabled (and the culture of <globalization>). Endpoint behavior (web.config behaviorExtension) that wraps
     //    every operation invoker and sets HttpContext.Current from Mono's internal request context.
     //    Mono's webHttp also reads [WebGet]/[WebInvoke] from the contract's methods only, where .NET
     //    takes them from the service's methods too: each operation is pointed at the service's
@@ -63,6 +63,55 @@ namespace MonoWcf
         }
     }
 
+    // 3) Mono's webHttp reads only the first member of a wrapped JSON request. Endpoint behavior
+    //    (web.config behaviorExtension, after <webHttp/>) that reads every member of a wrapped
+    //    request with more than one parameter and leaves the reply to webHttp.
+    public sealed class MonoWrappedRequestBehavior : IEndpointBehavior
+    {
+        public void AddBindingParameters(ServiceEndpoint e, BindingParameterCollection p) { }
+        public void ApplyClientBehavior(ServiceEndpoint e, ClientRuntime r) { }
+        public void Validate(ServiceEndpoint e) { }
+        public void ApplyDispatchBehavior(ServiceEndpoint e, EndpointDispatcher ed)
+        {
+            foreach (DispatchOperation op in ed.DispatchRuntime.Operations)
+            {
+                var od = e.Contract.Operations.Find(op.Name);
+                var invoke = od.SyncMethod.GetCustomAttributes(typeof(System.ServiceModel.Web.WebInvokeAttribute), true);
+                var style = invoke.Length > 0 ? ((System.ServiceModel.Web.WebInvokeAttribute)invoke[0]).BodyStyle : System.ServiceModel.Web.WebMessageBodyStyle.Bare;
+                if ((style == System.ServiceModel.Web.WebMessageBodyStyle.Wrapped || style == System.ServiceModel.Web.WebMessageBodyStyle.WrappedRequest) && od.Messages[0].Body.Parts.Count > 1)
+                    op.Formatter = new WrappedRequestFormatter(op.Formatter, od);
+            }
+        }
+
+        sealed class WrappedRequestFormatter : IDispatchMessageFormatter
+        {
+            readonly IDispatchMessageFormatter inner;
+            readonly OperationDescription od;
+            public WrappedRequestFormatter(IDispatchMessageFormatter inner, OperationDescription od) { this.inner = inner; this.od = od; }
+
+            public void DeserializeRequest(Message message, object[] parameters)
+            {
+                OperationContext.Current.Extensions.Add(new System.ServiceModel.Web.WebOperationContext(OperationContext.Current));
+                var root = System.Xml.Linq.XElement.Load(message.GetReaderAtBodyContents());
+                var parts = od.Messages[0].Body.Parts;
+                for (int i = 0; i < parts.Count; i++)
+                {
+                    var member = root.Element(parts[i].Name);
+                    parameters[i] = member == null ? (parts[i].Type.IsValueType ? Activator.CreateInstance(parts[i].Type) : null)
+                        : new DataContractJsonSerializer(parts[i].Type, parts[i].Name).ReadObject(member.CreateReader());
+                }
+            }
+
+            public Message SerializeReply(MessageVersion version, object[] parameters, object result) { return inner.SerializeReply(version, parameters, result); }
+        }
+    }
+
+    public sealed class MonoWrappedRequestElement : BehaviorExtensionElement
+    {
+        public override Type BehaviorType { get { return typeof(MonoWrappedRequestBehavior); } }
+        protected override object CreateBehavior() { return new MonoWrappedRequestBehavior(); }
+    }
+
     public sealed class MonoHttpContextElement : BehaviorExtensionElement
     {
         public override Type BehaviorType { get { return typeof(MonoHttpContextBehavior); } }
@@ -83,6 +132,10 @@ namespace MonoWcf
             {
                 var ctx = FromOperationContext();
                 if (ctx != null) { HttpContext.Current = ctx; set = true; }
+                // the request's culture, as ASP.NET gives it to the request thread
+                var globalization = (System.Web.Configuration.GlobalizationSection)System.Web.Configuration.WebConfigurationManager.GetSection("system.web/globalization");
+                if (!string.IsNullOrEmpty(globalization.Culture))
+                    System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo(globalization.Culture);
             }
             try { return inner.Invoke(instance, inputs, out outputs); }
             finally { if (set) HttpContext.Current = null; }

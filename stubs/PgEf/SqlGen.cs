@@ -83,7 +83,7 @@ namespace PgEf
         string SetValue(DbSetClause c)
         {
             var k = c.Value as DbConstantExpression;
-            return k == null ? Scalar(c.Value) : Param(k.Value, c.Property.ResultType);
+            return k == null ? Scalar(c.Value) : Param(k.Value, c.Value.ResultType, true);
         }
 
         string Returning(DbExpression r)
@@ -464,13 +464,15 @@ namespace PgEf
             var v = k.Value;
             if (v is int || v is long || v is short || v is byte) return Convert.ToString(v, CultureInfo.InvariantCulture);
             if (v is bool) return (bool)v ? "TRUE" : "FALSE";
-            return Param(v, k.ResultType);
+            return Param(v, k.ResultType, false);
         }
 
-        string Param(object value, TypeUsage type)
+        /// <summary>A text value stored into a column goes untyped, so the column's type (text, xml) takes it.</summary>
+        string Param(object value, TypeUsage type, bool stored)
         {
             var name = "k" + cmd.Parameters.Count;
-            var p = type.EdmType.Name == "xml" ? new NpgsqlParameter(name, NpgsqlDbType.Xml) : new NpgsqlParameter(name, DbType(type));
+            var dbType = DbType(type);
+            var p = new NpgsqlParameter(name, stored && dbType == NpgsqlDbType.Text ? NpgsqlDbType.Unknown : dbType);
             p.Value = value ?? DBNull.Value;
             cmd.Parameters.Add(p);
             return "@" + name;
