@@ -27,7 +27,7 @@ database() {
     rm -rf "$RUN/pg"; mkdir -p "$RUN/pg"; chown postgres "$RUN/pg"
     runuser -u postgres -- "$PGBIN/initdb" -D "$RUN/pg" -A trust -U postgres -E UTF8 >/dev/null
     runuser -u postgres -- "$PGBIN/pg_ctl" -D "$RUN/pg" -l "$RUN/pg/server.log" -w \
-        -o "-c listen_addresses=127.0.0.1 -p $PGPORT -k $RUN/pg" start >/dev/null
+        -o "-c listen_addresses=127.0.0.1 -p $PGPORT -k $RUN/pg ${PG_OPTIONS:-}" start >/dev/null
     local psql="psql -h 127.0.0.1 -p $PGPORT -U postgres -v ON_ERROR_STOP=1 -q"
     $psql -c "CREATE DATABASE punchout" -c "CREATE DATABASE store"
     $psql -d punchout -f "$ROOT/db/punchout.sql"

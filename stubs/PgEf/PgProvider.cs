@@ -138,6 +138,7 @@ namespace PgEf
         protected override DbConnection DbConnection { get { return connection; } }
         public override void Commit() { Inner.Commit(); }
         public override void Rollback() { Inner.Rollback(); }
+        protected override void Dispose(bool disposing) { if (disposing) Inner.Dispose(); base.Dispose(disposing); }
     }
 
     /// <summary>
