@@ -8,26 +8,27 @@ set -euo pipefail
 ROOT=$(cd "$(dirname "$0")/.." && pwd)
 RUN=${RUN_DIR:-$ROOT/run}
 PGBIN=/usr/lib/postgresql/15/bin
+PGDATA=${PG_DIR:-/tmp/dalteTra-pg}
 PGPORT=55432 FCGI_PORT=9009 HTTP_PORT=8088
 export MONO_IOMAP=all
 
 stop() {
     [ -f "$RUN/nginx.pid" ] && kill "$(cat "$RUN/nginx.pid")" 2>/dev/null || true
     [ -f "$RUN/fastcgi.pid" ] && kill "$(cat "$RUN/fastcgi.pid")" 2>/dev/null || true
-    [ -d "$RUN/pg" ] && runuser -u postgres -- "$PGBIN/pg_ctl" -D "$RUN/pg" -m fast stop >/dev/null 2>&1 || true
+    [ -d "$PGDATA" ] && runuser -u postgres -- "$PGBIN/pg_ctl" -D "$PGDATA" -m fast stop >/dev/null 2>&1 || true
     rm -f "$RUN/nginx.pid" "$RUN/fastcgi.pid"
 }
 
 build() {
     dotnet build "$ROOT/stubs/StoreServer/StoreServer.csproj" -nologo -v q
-    cp "$ROOT"/stubs/PgEf/bin/PgEf.dll "$ROOT/src/bin/"
+    cp "$ROOT"/stubs/PgEf/bin/PgEf.dll "$ROOT"/stubs/MonoWcf/bin/MonoWcf.dll "$ROOT/src/bin/"
 }
 
 database() {
-    rm -rf "$RUN/pg"; mkdir -p "$RUN/pg"; chown postgres "$RUN/pg"
-    runuser -u postgres -- "$PGBIN/initdb" -D "$RUN/pg" -A trust -U postgres -E UTF8 >/dev/null
-    runuser -u postgres -- "$PGBIN/pg_ctl" -D "$RUN/pg" -l "$RUN/pg/server.log" -w \
-        -o "-c listen_addresses=127.0.0.1 -p $PGPORT -k $RUN/pg ${PG_OPTIONS:-}" start >/dev/null
+    rm -rf "$PGDATA"; mkdir -p "$PGDATA"; chown postgres "$PGDATA"
+    runuser -u postgres -- "$PGBIN/initdb" -D "$PGDATA" -A trust -U postgres -E UTF8 >/dev/null
+    runuser -u postgres -- "$PGBIN/pg_ctl" -D "$PGDATA" -l "$PGDATA/server.log" -w \
+        -o "-c listen_addresses=127.0.0.1 -p $PGPORT -k $PGDATA ${PG_OPTIONS:-}" start >/dev/null
     local psql="psql -h 127.0.0.1 -p $PGPORT -U postgres -v ON_ERROR_STOP=1 -q"
     $psql -c "CREATE DATABASE punchout" -c "CREATE DATABASE store"
     $psql -d punchout -f "$ROOT/db/punchout.sql"
