@@ -8,6 +8,8 @@ INSERT INTO "Currency" VALUES (1, 'USD', '$');
 INSERT INTO "Store" VALUES (1, 'Punch-out Store', 1, 1, 0, 0.08);
 INSERT INTO "StoreCulture" VALUES (1, 1), (1, 2);
 
+-- The store's administrator holds user id 1, so no buyer's user id equals the store id.
+INSERT INTO "Users" ("Email", "FirstName", "LastName") VALUES ('admin@store.example', 'Store', 'Admin');
 INSERT INTO "UserGroup" VALUES (1, 1, 'Registered Users'), (2, 1, 'PO_Buyers'), (3, 1, 'PO_Managers'), (4, 1, 'Internal');
 
 INSERT INTO "ProductUnitType" VALUES (1, false), (2, false), (3, true);
