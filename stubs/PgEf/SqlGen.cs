@@ -1,5 +1,5 @@
-// Stand-in for EF6's SQL Server SQL generation: turns EF command trees into PostgreSQL, every
-// value sent as a parameter. Each relational node becomes one SELECT whose columns are named
+// Stand-in for EF6's SQL Server SQL generation: turns EF command trees into PostgreSQL, with the
+// query's values and every text, decimal or date literal sent as parameters. Each relational node becomes one SELECT whose columns are named
 // c1, c2, ...; a variable's record paths (e.g. "Extent1.ProductID") map to those names.
 using System;
 using System.Collections.Generic;
@@ -104,8 +104,6 @@ namespace PgEf
         {
             switch (e.ExpressionKind)
             {
-                case DbExpressionKind.Scan:
-                    return new Query { Sql = "SELECT * FROM " + Table((DbScanExpression)e), Cols = TableCols((DbScanExpression)e) };
                 case DbExpressionKind.Filter:
                 {
                     var f = (DbFilterExpression)e;
@@ -126,12 +124,6 @@ namespace PgEf
                     var from = From(s.Input);
                     return new Query { Sql = "SELECT " + Q(s.Input.VariableName) + ".* FROM " + from + OrderBy(s.SortOrder), Cols = vars[s.Input.VariableName].Value };
                 }
-                case DbExpressionKind.Skip:
-                {
-                    var s = (DbSkipExpression)e;
-                    var from = From(s.Input);
-                    return new Query { Sql = "SELECT " + Q(s.Input.VariableName) + ".* FROM " + from + OrderBy(s.SortOrder) + " OFFSET " + Scalar(s.Count), Cols = vars[s.Input.VariableName].Value };
-                }
                 case DbExpressionKind.Limit:
                 {
                     var l = (DbLimitExpression)e;
@@ -139,35 +131,21 @@ namespace PgEf
                     if (q.Limited) q = Wrap(q);
                     return new Query { Sql = q.Sql + " LIMIT " + Scalar(l.Limit), Cols = q.Cols, Limited = true };
                 }
-                case DbExpressionKind.Distinct:
-                {
-                    var q = Wrap(Rel(((DbDistinctExpression)e).Argument));
-                    q.Sql = "SELECT DISTINCT" + q.Sql.Substring(6);
-                    return q;
-                }
                 case DbExpressionKind.InnerJoin:
                 case DbExpressionKind.LeftOuterJoin:
-                case DbExpressionKind.FullOuterJoin:
                 {
                     var j = (DbJoinExpression)e;
                     var left = From(j.Left);
                     var right = From(j.Right);
-                    var op = e.ExpressionKind == DbExpressionKind.InnerJoin ? " INNER JOIN " : e.ExpressionKind == DbExpressionKind.LeftOuterJoin ? " LEFT JOIN " : " FULL JOIN ";
+                    var op = e.ExpressionKind == DbExpressionKind.InnerJoin ? " INNER JOIN " : " LEFT JOIN ";
                     return Combine(new[] { j.Left, j.Right }, left + op + right + " ON " + Scalar(j.JoinCondition));
                 }
-                case DbExpressionKind.CrossJoin:
-                {
-                    var j = (DbCrossJoinExpression)e;
-                    return Combine(j.Inputs, string.Join(" CROSS JOIN ", j.Inputs.Select(From).ToList()));
-                }
-                case DbExpressionKind.CrossApply:
                 case DbExpressionKind.OuterApply:
                 {
                     var a = (DbApplyExpression)e;
                     var input = From(a.Input);
                     var apply = From(a.Apply);
-                    var from = input + (e.ExpressionKind == DbExpressionKind.CrossApply ? " CROSS JOIN LATERAL " + apply : " LEFT JOIN LATERAL " + apply + " ON TRUE");
-                    return Combine(new[] { a.Input, a.Apply }, from);
+                    return Combine(new[] { a.Input, a.Apply }, input + " LEFT JOIN LATERAL " + apply + " ON TRUE");
                 }
                 case DbExpressionKind.GroupBy:
                 {
@@ -182,8 +160,6 @@ namespace PgEf
                     return new Query { Sql = "SELECT " + string.Join(", ", list) + " FROM " + from + (keys.Count > 0 ? " GROUP BY " + string.Join(", ", keys) : ""), Cols = cols };
                 }
                 case DbExpressionKind.UnionAll:
-                case DbExpressionKind.Intersect:
-                case DbExpressionKind.Except:
                 {
                     var b = (DbBinaryExpression)e;
                     var left = Rel(b.Left);
@@ -194,8 +170,7 @@ namespace PgEf
                     var paths = Paths(Element(e.ResultType), "");
                     var l = string.Join(", ", paths.Select(p => la + "." + Q(left.Cols[p]) + " AS " + Q(Add(cols, p))));
                     var r = string.Join(", ", paths.Select(p => ra + "." + Q(right.Cols[p])));
-                    var op = e.ExpressionKind == DbExpressionKind.UnionAll ? " UNION ALL " : e.ExpressionKind == DbExpressionKind.Intersect ? " INTERSECT " : " EXCEPT ";
-                    return new Query { Sql = "SELECT " + l + " FROM (" + left.Sql + ") AS " + la + op + "SELECT " + r + " FROM (" + right.Sql + ") AS " + ra, Cols = cols };
+                    return new Query { Sql = "SELECT " + l + " FROM (" + left.Sql + ") AS " + la + " UNION ALL SELECT " + r + " FROM (" + right.Sql + ") AS " + ra, Cols = cols };
                 }
                 case DbExpressionKind.NewInstance:
                 {
@@ -300,8 +275,6 @@ namespace PgEf
                     var members = ((StructuralType)e.ResultType.EdmType).Members.OfType<EdmProperty>().ToList();
                     return n.Arguments.SelectMany((a, i) => Flatten(a).Select(c => new KeyValuePair<string, string>(Join(members[i].Name, c.Key), c.Value))).ToList();
                 }
-                case DbExpressionKind.Null:
-                    return Paths(e.ResultType, "").Select(p => new KeyValuePair<string, string>(p, "NULL")).ToList();
                 case DbExpressionKind.Property:
                 case DbExpressionKind.VariableReference:
                 {
@@ -312,22 +285,9 @@ namespace PgEf
                     return cols.Value.Where(c => path.Length == 0 || c.Key.StartsWith(prefix, StringComparison.Ordinal))
                         .Select(c => new KeyValuePair<string, string>(c.Key.Substring(prefix.Length), Q(cols.Key) + "." + Q(c.Value))).ToList();
                 }
-                case DbExpressionKind.Case:
-                {
-                    var c = (DbCaseExpression)e;
-                    var whens = c.When.Select(Scalar).ToList();
-                    var thens = c.Then.Select(Flatten).ToList();
-                    var other = Flatten(c.Else);
-                    return Paths(e.ResultType, "").Select(p => new KeyValuePair<string, string>(p, "CASE" + string.Concat(whens.Select((w, i) => " WHEN " + w + " THEN " + Pick(thens[i], p))) + " ELSE " + Pick(other, p) + " END")).ToList();
-                }
                 default:
                     throw new NotSupportedException("PgEf: structured " + e.ExpressionKind);
             }
-        }
-
-        static string Pick(List<KeyValuePair<string, string>> cols, string path)
-        {
-            return cols.Where(c => c.Key == path).Select(c => c.Value).DefaultIfEmpty("NULL").First();
         }
 
         string Path(DbExpression e, out string var)
@@ -372,12 +332,6 @@ namespace PgEf
                 case DbExpressionKind.GreaterThanOrEquals: return Binary(e, " >= ");
                 case DbExpressionKind.And: return Binary(e, " AND ");
                 case DbExpressionKind.Or: return Binary(e, " OR ");
-                case DbExpressionKind.Plus: return Arith(e, " + ");
-                case DbExpressionKind.Minus: return Arith(e, " - ");
-                case DbExpressionKind.Multiply: return Arith(e, " * ");
-                case DbExpressionKind.Divide: return Arith(e, " / ");
-                case DbExpressionKind.Modulo: return Arith(e, " % ");
-                case DbExpressionKind.UnaryMinus: return "(-" + Scalar(((DbArithmeticExpression)e).Arguments[0]) + ")";
                 case DbExpressionKind.Not: return "(NOT " + Scalar(((DbNotExpression)e).Argument) + ")";
                 case DbExpressionKind.IsNull:
                 {
@@ -397,18 +351,6 @@ namespace PgEf
                     var c = (DbCaseExpression)e;
                     return "(CASE" + string.Concat(c.When.Select((w, i) => " WHEN " + Scalar(w) + " THEN " + Scalar(c.Then[i]))) + " ELSE " + Scalar(c.Else) + " END)";
                 }
-                case DbExpressionKind.Cast:
-                    return "CAST(" + Scalar(((DbCastExpression)e).Argument) + " AS " + PgManifest.StoreTypeName(Kind(e.ResultType)) + ")";
-                case DbExpressionKind.Like:
-                {
-                    var l = (DbLikeExpression)e;
-                    return "(" + Scalar(l.Argument) + " LIKE " + Scalar(l.Pattern) + (l.Escape.ExpressionKind == DbExpressionKind.Null ? "" : " ESCAPE " + Scalar(l.Escape)) + ")";
-                }
-                case DbExpressionKind.In:
-                {
-                    var i = (DbInExpression)e;
-                    return "(" + Scalar(i.Item) + " IN (" + string.Join(", ", i.List.Select(Scalar)) + "))";
-                }
                 case DbExpressionKind.Function:
                     return Function((DbFunctionExpression)e);
                 default:
@@ -422,31 +364,13 @@ namespace PgEf
             return "(" + Scalar(b.Left) + op + Scalar(b.Right) + ")";
         }
 
-        string Arith(DbExpression e, string op)
-        {
-            var a = (DbArithmeticExpression)e;
-            return "(" + Scalar(a.Arguments[0]) + op + Scalar(a.Arguments[1]) + ")";
-        }
-
         string Function(DbFunctionExpression f)
         {
             var a = f.Arguments.Select(Scalar).ToList();
             switch (f.Function.Name)
             {
                 case "ToUpper": return "UPPER(" + a[0] + ")";
-                case "ToLower": return "LOWER(" + a[0] + ")";
-                case "Trim": return "TRIM(" + a[0] + ")";
-                case "LTrim": return "LTRIM(" + a[0] + ")";
-                case "RTrim": return "RTRIM(" + a[0] + ")";
-                case "Length": return "CHAR_LENGTH(" + a[0] + ")";
-                case "Contains": return "(STRPOS(" + a[0] + ", " + a[1] + ") > 0)";
                 case "IndexOf": return "STRPOS(" + a[1] + ", " + a[0] + ")";
-                case "StartsWith": return "(STRPOS(" + a[0] + ", " + a[1] + ") = 1)";
-                case "EndsWith": return "(RIGHT(" + a[0] + ", CHAR_LENGTH(" + a[1] + ")) = " + a[1] + ")";
-                case "Substring": return "SUBSTRING(" + a[0] + " FROM " + a[1] + " FOR " + a[2] + ")";
-                case "Concat": return "(" + a[0] + " || " + a[1] + ")";
-                case "Replace": return "REPLACE(" + a[0] + ", " + a[1] + ", " + a[2] + ")";
-                case "Abs": return "ABS(" + a[0] + ")";
                 default: throw new NotSupportedException("PgEf: function " + f.Function.FullName);
             }
         }

@@ -94,7 +94,7 @@ namespace StoreServer
         {
             return Store.Query("SELECT * FROM \"Store\" WHERE \"StoreID\" = @p0", r => new dalteTra.StoreWS.Store
             {
-                StoreID = r.Get<int>("StoreID"), CultureID = cultureId, Name = r.Get<string>("Name"), PrimaryCurrencyID = r.Get<int>("PrimaryCurrencyID"),
+                StoreID = r.Get<int>("StoreID"), PrimaryCurrencyID = r.Get<int>("PrimaryCurrencyID"),
                 RegisteredUsersGroupId = r.Get<int>("RegisteredUsersGroupId"), PickupAddressID = r.Get<long>("PickupAddressID")
             }, storeId).FirstOrDefault();
         }
@@ -128,8 +128,7 @@ namespace StoreServer
                 "s.\"TaxRate\" FROM \"Orders\" o JOIN \"Store\" s ON s.\"StoreID\" = o.\"StoreID\" WHERE o.\"OrderID\" = @p0", r => new dalteTra.OrderWS.Order
             {
                 OrderID = r.Get<int>("OrderID"), EncryptedOrderID = r.Get<int>("EncryptedOrderID"), StoreID = r.Get<int>("StoreID"), UserID = r.Get<int>("UserID"),
-                CustomerID = r.Get<int>("UserID"), IsCart = r.Get<bool>("IsCart"), DateCartCreated = r.Get<DateTime>("DateCartCreated"),
-                SubtotalPrice = r.Get<decimal>("subtotal"), TaxAmount = Math.Round(r.Get<decimal>("subtotal") * r.Get<decimal>("TaxRate"), 2)
+                CustomerID = r.Get<int>("UserID"), TaxAmount = Math.Round(r.Get<decimal>("subtotal") * r.Get<decimal>("TaxRate"), 2)
             }, orderId).FirstOrDefault();
         }
 
@@ -155,10 +154,9 @@ namespace StoreServer
             {
                 OrderProductID = r.Get<int>("OrderProductID"), OrderID = r.Get<int>("OrderID"), ProductID = r.Get<int>("ProductID"),
                 QuantityPerRecipient = quantity, NumRecipients = recipients, TotalQuantity = quantity * recipients,
-                ProductUnitPrice = r.Get<decimal>("ProductUnitPrice"), PricePerRecipient = r.Get<decimal>("ProductUnitPrice") * quantity,
+                ProductUnitPrice = r.Get<decimal>("ProductUnitPrice"),
                 ProductPriceSubtotal = r.Get<decimal>("ProductPriceSubtotal"), DeliveryPrice = r.Get<decimal>("DeliveryPrice"),
-                TotalPrice = r.Get<decimal>("ProductPriceSubtotal") + r.Get<decimal>("DeliveryPrice"), RecipientListID = -1, IsDraft = r.Get<bool>("IsDraft"),
-                DateAdded = r.Get<DateTime>("DateAdded"), DeliveryMethod = r.Get<int>("DeliveryMethod"), DeliveryServiceID = r.Get<int>("DeliveryServiceID")
+                TotalPrice = r.Get<decimal>("ProductPriceSubtotal") + r.Get<decimal>("DeliveryPrice"), RecipientListID = -1, DateAdded = r.Get<DateTime>("DateAdded")
             };
         }
 
@@ -227,9 +225,8 @@ namespace StoreServer
             return Store.Query("SELECT g.*, c.\"Name\", c.\"Description\" FROM \"ProductGroup\" g JOIN \"ProductGroup_Culture\" c ON c.\"ProductGroupID\" = g.\"ProductGroupID\" " +
                 "WHERE g.\"StoreID\" = @p0 AND c.\"CultureID\" = @p1 ORDER BY g.\"DisplayOrder\", g.\"ProductGroupID\"", r => new dalteTra.ProductGroupWS.ProductGroup
             {
-                ProductGroupID = r.Get<int>("ProductGroupID"), StoreID = storeId, CultureID = cultureId, Name = r.Get<string>("Name"), Description = r.Get<string>("Description"),
-                DisplayOrder = r.Get<int>("DisplayOrder"), StatusID = r.Get<int>("StatusID"), ParentGroupID = r.Get<int?>("ParentGroupID") ?? -1,
-                ProductGroupTypeID = r.Get<int>("ProductGroupType")
+                ProductGroupID = r.Get<int>("ProductGroupID"), Name = r.Get<string>("Name"), Description = r.Get<string>("Description"),
+                ParentGroupID = r.Get<int?>("ParentGroupID") ?? -1, ProductGroupTypeID = r.Get<int>("ProductGroupType")
             }, storeId, cultureId).ToArray();
         }
     }
@@ -240,15 +237,12 @@ namespace StoreServer
         [WebMethod]
         public dalteTra.ProductWS.Product GetProduct(string username, string password, int productId, int cultureId)
         {
-            return Store.Query("SELECT p.*, c.\"Name\", c.\"ShortDescription\", c.\"Description\", d.\"DocID\" FROM \"Product\" p " +
+            return Store.Query("SELECT p.*, c.\"Name\", d.\"DocID\" FROM \"Product\" p " +
                 "JOIN \"Product_Culture\" c ON c.\"ProductID\" = p.\"ProductID\" AND c.\"CultureID\" = @p1 LEFT JOIN \"Doc\" d ON d.\"ProductID\" = p.\"ProductID\" " +
                 "WHERE p.\"ProductID\" = @p0", r => new dalteTra.ProductWS.Product
             {
-                ProductID = productId, StoreID = r.Get<int>("StoreID"), Name = r.Get<string>("Name"), ShortDescrition = r.Get<string>("ShortDescription"),
-                Description = r.Get<string>("Description"), HasPricing = r.Get<bool>("HasPricing"), StatusID = r.Get<int>("StatusID"),
-                EnableProofGeneration = r.Get<bool>("EnableProofGeneration"), EnableProofApproval = r.Get<bool>("EnableProofApproval"),
-                DefaultProofType = r.Get<int>("DefaultProofType"), DocumentID = r.Get<int>("DocID"), CatalogNumber = r.Get<string>("CatalogNo"),
-                ExternalID = r.Get<string>("ExternalId")
+                ProductID = productId, Name = r.Get<string>("Name"), EnableProofGeneration = r.Get<bool>("EnableProofGeneration"),
+                DefaultProofType = r.Get<int>("DefaultProofType"), DocumentID = r.Get<int>("DocID")
             }, productId, cultureId).FirstOrDefault();
         }
 
@@ -303,7 +297,7 @@ namespace StoreServer
         {
             return Store.Query("SELECT * FROM \"CustomizationStep\" WHERE \"ProductID\" = @p0 ORDER BY 1", r => new dalteTra.CustomizationStepWS.CustomizationStep
             {
-                CustomizationStepID = r.Get<int>("CustomizationStepID"), Name = r.Get<string>("Name"), ProductID = productId, CultureID = cultureId
+                CustomizationStepID = r.Get<int>("CustomizationStepID"), Name = r.Get<string>("Name")
             }, productId).ToArray();
         }
     }
@@ -316,7 +310,7 @@ namespace StoreServer
         {
             return Store.Query("SELECT * FROM \"Dial\" WHERE \"CustomizationStepID\" = @p0 AND NOT \"IsProperty\" ORDER BY 1", r => new dalteTra.CustomizationDialWS.CustomizationDial
             {
-                CustomizationDialID = r.Get<int>("DialID"), CustomizationStepID = customizationStepId, Name = r.Get<string>("Name"), ExternalID = r.Get<string>("ExternalID"), CultureID = cultureId
+                CustomizationDialID = r.Get<int>("DialID"), Name = r.Get<string>("Name"), ExternalID = r.Get<string>("ExternalID")
             }, customizationStepId).ToArray();
         }
 
@@ -339,8 +333,7 @@ namespace StoreServer
         {
             return Store.Query("SELECT * FROM \"Dial\" WHERE \"ProductId\" = @p0 AND \"IsProperty\" ORDER BY 1", r => new dalteTra.ProductPropertyWS.ProductProperty
             {
-                PropertyID = r.Get<int>("DialID"), ProductID = productId, Name = r.Get<string>("Name"), ExternalID = r.Get<string>("ExternalID"),
-                VisibleToCustomer = r.Get<bool>("VisibleToCustomer"), StatusID = r.Get<int>("StatusID")
+                PropertyID = r.Get<int>("DialID"), Name = r.Get<string>("Name"), ExternalID = r.Get<string>("ExternalID")
             }, productId).ToArray();
         }
 
