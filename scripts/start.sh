@@ -28,7 +28,7 @@ database() {
     rm -rf "$PGDATA"; mkdir -p "$PGDATA"; chown postgres "$PGDATA"
     runuser -u postgres -- "$PGBIN/initdb" -D "$PGDATA" -A trust -U postgres -E UTF8 >/dev/null
     runuser -u postgres -- "$PGBIN/pg_ctl" -D "$PGDATA" -l "$PGDATA/server.log" -w \
-        -o "-c listen_addresses=127.0.0.1 -p $PGPORT -k $PGDATA ${PG_OPTIONS:-}" start >/dev/null
+        -o "-c listen_addresses=127.0.0.1 -p $PGPORT -k $PGDATA" start >/dev/null
     local psql="psql -h 127.0.0.1 -p $PGPORT -U postgres -v ON_ERROR_STOP=1 -q"
     $psql -c "CREATE DATABASE punchout" -c "CREATE DATABASE store"
     $psql -d punchout -f "$ROOT/db/punchout.sql"
