@@ -38,6 +38,7 @@ namespace dalteTra
                 {
                     path = Path.Combine(baseDirectory, "Content/images/logo.png");
                     imageContent = File.ReadAllBytes(path);
+                    response.ContentType = "image/png";
                 }
 
                 response.BinaryWrite(imageContent);
@@ -59,6 +60,10 @@ namespace dalteTra
                     catch (Exception exc)
                     {
                         throw exc;
+                    }
+                    finally
+                    {
+                        productClient.Close();
                     }
                 }
                 if (imageContent != null)

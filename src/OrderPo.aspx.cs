@@ -55,7 +55,7 @@ namespace dalteTra
                 Log.Info("SendConfirmationToPunchout");
                 SendConfirmationToPunchout(punchOutCompletionRequestData, order);
 
-                Log.InfoFormat("CreateOrder ID: {0}, XML Details: {1}", orderId, xmlDetails);
+                Log.InfoFormat("CreateOrder ID: {0}, XML Details: {1}", orderId, xmlDetails.OuterXml);
                 PunchoutDbRepository.CreateOrder(ponumber, userId, orderId, ponote, xmlDetails);
 
                 Utils.HandleSuccessResult(Response, orderId);

@@ -33,7 +33,8 @@ namespace dalteTra
             Url = session.ReturnUrl;
             if (string.IsNullOrWhiteSpace(Url) || orderId == 0) return;
 
-            List<OrderProduct> availableOrderProductList = GetAvailableOrderProducts(orderId, sessionKey);
+            List<OrderProduct> availableOrderProductList = GetAvailableOrderProducts(orderId, sessionKey)
+                .Select(op => uStoreWsApi.OrderProductWSConsumer.RecalculatePrice(op.OrderProductID)).ToList();
 
             Order order = uStoreWsApi.OrderWSConsumer.GetOrder(orderId);
             Store store = uStoreWsApi.StoreWSConsumer.GetStore(order.StoreID);
@@ -62,7 +63,6 @@ namespace dalteTra
                     Items = availableOrderProductList.Select(
                         (OrderProduct op) =>
                         {
-                            op = uStoreWsApi.OrderProductWSConsumer.RecalculatePrice(op.OrderProductID);
                             var product = uStoreDbRepository.GetProduct(op.ProductID, cultureId, order.StoreID);
 
                             var punchoutCartSubmissionRequestItem = new CartSubmissionRequestItem
@@ -95,7 +95,7 @@ namespace dalteTra
             };
 
             string jsonString = JsonConvert.SerializeObject(data);
-            this.Params = Convert.ToBase64String(Encoding.Default.GetBytes(jsonString));
+            this.Params = Convert.ToBase64String(Encoding.UTF8.GetBytes(jsonString));
 
             StringBuilder debugData = new StringBuilder();
             debugData.Append(session.ReturnUrl).AppendLine();

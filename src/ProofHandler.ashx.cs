@@ -2,6 +2,7 @@ using log4net;
 using System;
 using System.Web;
 using dalteTra.Logic;
+using dalteTra.Logic.DAL.Repository.Db;
 using uStoreWsApi = dalteTra.Logic.DAL.Repository.uStoreWsApi;
 using dalteTra.OrderProductWS;
 
@@ -18,6 +19,13 @@ namespace dalteTra
 			int opId = Int32.Parse(reqParams["opId"]);
 			int cId = Int32.Parse(reqParams["cId"]);
 			var page = Int32.Parse(reqParams["page"]);
+
+			// Proofs are served only for order products that a punch-out session holds.
+			if (!new PunchoutDbRepository().HasItem(opId.ToString()))
+			{
+				context.Response.StatusCode = 403;
+				return;
+			}
 
 			OrderProduct orderProduct = uStoreWsApi.OrderProductWSConsumer.GetOrderProduct(opId);
 			var ProofService = new ProofService(orderProduct.OrderProductID, cId);

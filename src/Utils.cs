@@ -145,7 +145,7 @@ namespace dalteTra
             {
                 protocol = "https";
             }
-            var url = string.Format("{0}://{1}:{2}{3}", protocol, request.UrlReferrer.Host, request.UrlReferrer.Port, VirtualPathUtility.ToAbsolute(appRelativePath));
+            var url = string.Format("{0}://{1}:{2}{3}", protocol, request.Url.Host, request.Url.Port, VirtualPathUtility.ToAbsolute(appRelativePath));
             if (!string.IsNullOrEmpty(queryString))
             {
                 url = url + "?" + queryString;

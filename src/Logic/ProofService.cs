@@ -46,14 +46,14 @@ namespace dalteTra.Logic
             // get content type
             string extension = string.Empty;
             // Document type 1 takes the extension from the newest successful proof, falling back
-            // to the product's default proof type name and then to "pdf". If no proof succeeded,
-            // FirstOrDefault yields null and the FileExtension access throws.
+            // to the product's default proof type name and then to "pdf", also when there is no
+            // successful proof or no proof list.
             if (this.Document.DocTypeID == 1)
             {
-                extension = proofs.Where(e => e.IsProofSuccessful)
+                extension = proofs?.Where(e => e.IsProofSuccessful)
                     .OrderByDescending(e => e.ProofID)
                     .FirstOrDefault()
-                    .FileExtension.TrimStart('.');
+                    ?.FileExtension?.TrimStart('.');
                 if (string.IsNullOrWhiteSpace(extension)) extension = ((ProofType)Product.DefaultProofType).ToString().ToLower();
                 if (string.IsNullOrWhiteSpace(extension)) extension = "pdf";
             }

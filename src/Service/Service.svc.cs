@@ -248,7 +248,11 @@ public class Service : IService
 					PunchoutDbRepository.AddItem(sessionKey, orderProductId.ToString(), null);
 				}
 			}
-			catch { }
+			catch (Exception e)
+			{
+				Log.Error("AddOrderProduct()", e);
+				throw;
+			}
 			return GetShoppingCart(sessionKey);
 		});
 	}
@@ -371,8 +375,8 @@ public class Service : IService
 				Subtotal = orderProducts.Sum(e => e.QuantityPerRecipient),
 				SubtotalPrice = orderProducts.Sum(e => e.ProductPriceSubtotal),
 				SubTotalPriceFormatted = formattedPrice(orderProducts.Sum(e => e.ProductPriceSubtotal)),
-				TotalPrice = orderProducts.Sum(e => e.TotalPrice).ToString("c"),
-				ShippingCharges = orderProducts.Sum(e => e.DeliveryPrice).ToString("c"),
+				TotalPrice = formattedPrice(orderProducts.Sum(e => e.TotalPrice)),
+				ShippingCharges = formattedPrice(orderProducts.Sum(e => e.DeliveryPrice)),
 				MissingOrderProductIds = new List<string>(),
 				OrderProducts = orderProducts
 				.Select(
@@ -431,6 +435,7 @@ public class Service : IService
 	{
 		return ProcessRequest(() =>
 		{
+			int orderProductId = 0;
 			try
 			{
 				Log.DebugFormat("AddOrderProductToCart()");
@@ -438,7 +443,7 @@ public class Service : IService
 				Log.DebugFormat("OrderId: {0}", orderId);
 				Log.DebugFormat("ProductId: {0}", productId);
 				Log.DebugFormat("SessionKey: {0}", sessionKey);
-				int orderProductId = OrderProductWSConsumer.CreateOrderProduct(productId, orderId);
+				orderProductId = OrderProductWSConsumer.CreateOrderProduct(productId, orderId);
 				Log.DebugFormat("AddOrderProduct() Success");
 				OrderProductWSConsumer.AddQuantityOfOrderProductToCart(orderProductId, orderId, quantity);
 				OrderProductWSConsumer.SetDelivery(orderProductId, 3, 6);
@@ -449,8 +454,7 @@ public class Service : IService
 			catch (Exception e)
 			{
 				Log.DebugFormat("AddQuantityOfProductToCart Exception: {0}", e);
-				int orderId = Utils.GetCartId(sessionKey);
-				DeleteOrderProduct(sessionKey, orderId);
+				DeleteOrderProduct(sessionKey, orderProductId);
 				Log.DebugFormat("DeleteOrderProduct Success");
 				return new Response { ExcMessage = e.Message };
 			}

@@ -117,7 +117,7 @@ namespace dalteTra.Tests
         }
 
         /// <summary>Follows the store server's page as the buyer does and comes back with the order product.</summary>
-        internal static int Customize(Storefront s, int productId, int groupId, string form)
+        internal static int Customize(Storefront s, int productId, int groupId, string form, bool addToCart = true)
         {
             var url = (string)s.Call("GetSingleSignonUrlToProductDetails", new { productId, productGroupId = groupId })["singleSignonUrlToProductDetails"];
             Assert.StartsWith(Storefront.Site + "uStoreWSAPI/Customize.ashx?", url);
@@ -125,7 +125,7 @@ namespace dalteTra.Tests
             Assert.StartsWith(Storefront.Site + "index.html?OrderProductId=", back);
             Assert.EndsWith("#/shoppingCart", back);
             var orderProductId = int.Parse(Regex.Match(back, @"OrderProductId=(\d+)").Groups[1].Value);
-            s.Call("AddOrderProduct", new { orderProductId });
+            if (addToCart) s.Call("AddOrderProduct", new { orderProductId });
             return orderProductId;
         }
 
@@ -190,10 +190,12 @@ namespace dalteTra.Tests
                 s.SignIn();
                 var letterhead = s.QuickAdd(101, 100);
                 var card = Customize(s, 105, 11, "quantity=200&dial1=Test+Buyer&dial2=Buyer&dial3=Gloss");
+                // a price that the store server changed since the line was priced: totals follow the recalculated one
+                Storefront.Rows("store", "UPDATE \"OrderProduct\" SET \"ProductPriceSubtotal\" = 0 WHERE \"OrderProductID\" = @p0", letterhead);
                 var page = s.Text("PostForm.aspx?sessionKey=" + s.SessionKey);
                 Assert.Contains("action=\"" + Storefront.ReturnUrl + "\"", page);
                 var encoded = WebUtility.HtmlDecode(Regex.Match(page, "name=\"params\" value=\"([^\"]*)\"").Groups[1].Value);
-                var body = JObject.Parse(Encoding.Default.GetString(Convert.FromBase64String(encoded)))["body"];
+                var body = JObject.Parse(Encoding.UTF8.GetString(Convert.FromBase64String(encoded)))["body"];
                 Assert.Equal(new[] { letterhead.ToString(), card.ToString() }, body["items"].Select(i => (string)i["supplierid"]));
                 Assert.Equal(5.60m, (decimal)body["tax"]);
                 Assert.Equal(75.60m, (decimal)body["total"]);
@@ -269,6 +271,13 @@ namespace dalteTra.Tests
                 Assert.Equal(System.IO.File.ReadAllBytes(ImagesFolder + "proof-page2.png"), second.Content.ReadAsByteArrayAsync().Result);
                 var missing = s.Send(HttpMethod.Get, "ProofHandler.ashx?opId=" + card + "&cId=1&page=5").Content.ReadAsByteArrayAsync().Result;
                 Assert.Equal(System.IO.File.ReadAllBytes(ImagesFolder + "thumb-red.png"), missing);
+
+                Storefront.Rows("store", "UPDATE \"Proof\" SET \"IsProofSuccessful\" = false WHERE \"OrderProductID\" = @p0", card);
+                var failed = s.Send(HttpMethod.Get, "ProofHandler.ashx?opId=" + card + "&cId=1&page=0").Content.ReadAsByteArrayAsync().Result;
+                Assert.Equal(System.IO.File.ReadAllBytes(ImagesFolder + "thumb-red.png"), failed);
+
+                var outsidePunchout = Customize(s, 105, 11, "quantity=100&dial1=A&dial2=B&dial3=C", addToCart: false);
+                Assert.Equal(HttpStatusCode.Forbidden, s.Send(HttpMethod.Get, "ProofHandler.ashx?opId=" + outsidePunchout + "&cId=1&page=0").StatusCode);
             }
         }
     }

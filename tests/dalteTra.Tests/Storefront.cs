@@ -27,8 +27,8 @@ namespace dalteTra.Tests
 
         public Storefront()
         {
+            // No Referer header: the links the service builds point at this site without one.
             client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer(), AllowAutoRedirect = false }) { Timeout = TimeSpan.FromMinutes(3) };
-            client.DefaultRequestHeaders.Referrer = new Uri(Site + "index.html");
         }
 
         public static string SsoParams(string email, params string[] itemIds)

@@ -121,8 +121,8 @@ namespace dalteTra.Logic.DAL.Repository.Db
         }
 
         /// <summary>
-        /// Removes every item with this primary id in the session, then refreshes the session's
-        /// Modified time.
+        /// Removes every item with this primary id in the session, then, when any was removed,
+        /// refreshes the session's Modified time.
         /// </summary>
         public void RemoveItem(string sessionKey, string primaryId)
         {
@@ -130,7 +130,7 @@ namespace dalteTra.Logic.DAL.Repository.Db
             {
                 var itemEntities = db.Items.Where(_ => _.Session.SessionKey == sessionKey && _.PrimaryId == primaryId);
 
-                if (itemEntities != null || (itemEntities.Count() > 0))
+                if (itemEntities != null && (itemEntities.Count() > 0))
                 {
                     db.Items.RemoveRange(itemEntities);
                     db.SaveChanges();
@@ -143,7 +143,7 @@ namespace dalteTra.Logic.DAL.Repository.Db
 
         }
         /// <summary>
-        /// Clears all items of the session and refreshes its Modified time.
+        /// Clears all items of the session and, when it had any, refreshes its Modified time.
         /// </summary>
         public void RemoveItems(string sessionKey)
         {
@@ -151,7 +151,7 @@ namespace dalteTra.Logic.DAL.Repository.Db
             {
                 var itemEntities = db.Items.Where(_ => _.Session.SessionKey == sessionKey);
 
-                if (itemEntities != null || (itemEntities.Count() > 0))
+                if (itemEntities != null && (itemEntities.Count() > 0))
                 {
                     db.Items.RemoveRange(itemEntities);
                     db.SaveChanges();
@@ -162,6 +162,14 @@ namespace dalteTra.Logic.DAL.Repository.Db
                 return true;
             });
 
+        }
+
+        /// <summary>
+        /// True when some punch-out session holds this primary id as an item.
+        /// </summary>
+        public bool HasItem(string primaryId)
+        {
+            return RunQuery<bool>((db) => db.Items.Any(_ => _.PrimaryId == primaryId));
         }
 
         public List<Item> GetItems(string sessionKey)

@@ -33,6 +33,7 @@ namespace dalteTra.Logic.DAL.Repository.uStoreWsApi
                     userId = wsUser.UserID;
                     
                 }
+                wsUserService.Close();
 
                 var uStoreStore = StoreWSConsumer.GetStore(AppSettings.current.StoreID);
                 
@@ -40,10 +41,12 @@ namespace dalteTra.Logic.DAL.Repository.uStoreWsApi
                 var wsUserGroupsForUser = wsUserGroupService.GetUserGroupListForUser(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, userId);
                 
                 var userGroupIds = new List<int>();
-                // Throws if CustomGroupName is null; if it has no underscore, IndexOf returns -1
-                // and Substring throws. Example: "Sales_East" gives prefix "Sales", matching every
-                // group whose name contains it.
-                var csuGroupId = wsUserGroupService.GetUserGroupList(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword).Where(e => e.Name.Contains(customer.CustomGroupName.Substring(0, customer.CustomGroupName.IndexOf('_')))).Select(e => e.UserGroupID).ToList();
+                // Throws if CustomGroupName is null. The prefix ends before the first underscore, or
+                // is the whole name when there is none past the first character; an empty prefix
+                // matches no group. Example: "Sales_East" gives prefix "Sales", matching every group
+                // whose name contains it.
+                var groupPrefix = customer.CustomGroupName.IndexOf('_') > 0 ? customer.CustomGroupName.Substring(0, customer.CustomGroupName.IndexOf('_')) : customer.CustomGroupName;
+                var csuGroupId = wsUserGroupService.GetUserGroupList(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword).Where(e => groupPrefix.Length > 0 && e.Name.Contains(groupPrefix)).Select(e => e.UserGroupID).ToList();
                 // Checked before any removals so the default group membership is known from the
                 // original list.
                 bool isDefaultGroup = wsUserGroupsForUser.Any(e => e.UserGroupID == uStoreStore.RegisteredUsersGroupId);
@@ -77,6 +80,7 @@ namespace dalteTra.Logic.DAL.Repository.uStoreWsApi
                 {
                     wsUserGroupService.AddUserToGroup(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, userId, userGroupId);
                 }
+                wsUserGroupService.Close();
 
                 // Written only after all group changes succeed; any failure leaves uStoreUserId
                 // unchanged.
@@ -94,9 +98,11 @@ namespace dalteTra.Logic.DAL.Repository.uStoreWsApi
         /// </summary>
         public static string GetSingleSignonUrlToProductDetails(int productId, int productGroupId, Customer customer)
         {
-            var service = new UserWSSoapClient();
-            string absoluteShoppingCartUrl = Utils.ToAbsoluteUrl(@"~/index.html" + "#" + @"/products/" + productGroupId);
-            return service.GetSingleSignonUrlToProductDetails(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, customer.Email, productId, customer.SelectedCultureId, Utils.ToAbsoluteUrl(@"~/index.html" + "#" + @"/shoppingCart"), absoluteShoppingCartUrl, absoluteShoppingCartUrl, 1);
+            using (var service = new UserWSSoapClient())
+            {
+                string absoluteShoppingCartUrl = Utils.ToAbsoluteUrl(@"~/index.html" + "#" + @"/products/" + productGroupId);
+                return service.GetSingleSignonUrlToProductDetails(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, customer.Email, productId, customer.SelectedCultureId, Utils.ToAbsoluteUrl(@"~/index.html" + "#" + @"/shoppingCart"), absoluteShoppingCartUrl, absoluteShoppingCartUrl, 1);
+            }
         }
 
         /// <summary>
@@ -104,20 +110,26 @@ namespace dalteTra.Logic.DAL.Repository.uStoreWsApi
         /// </summary>
         public static string GetSingleSignonUrlToFinalizePage(int orderProductId, Customer customer)
         {
-            var service = new UserWSSoapClient();
-            return service.GetSingleSignonUrlToFinalizePage(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, customer.Email, orderProductId, customer.SelectedCultureId, Utils.ToAbsoluteUrl(@"~/index.html" + "#" + @"/shoppingCart"), Utils.ToAbsoluteUrl(@"~/index.html" + "#" + @"/shoppingCart"), Utils.ToAbsoluteUrl(@"~/index.html" + "#" + @"/shoppingCart"), 1);
+            using (var service = new UserWSSoapClient())
+            {
+                return service.GetSingleSignonUrlToFinalizePage(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, customer.Email, orderProductId, customer.SelectedCultureId, Utils.ToAbsoluteUrl(@"~/index.html" + "#" + @"/shoppingCart"), Utils.ToAbsoluteUrl(@"~/index.html" + "#" + @"/shoppingCart"), Utils.ToAbsoluteUrl(@"~/index.html" + "#" + @"/shoppingCart"), 1);
+            }
         }
 
         public static string GetSingleSigonUrlToOrderWizard(int orderProductId, int productId, Customer customer)
         {
-            var service = new UserWSSoapClient();
-            return service.GetSingleSigonUrlToOrderWizard(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, customer.Email, productId, orderProductId, customer.SelectedCultureId, Utils.ToAbsoluteUrl(@"~/index.html" + "#" + @"/shoppingCart"), Utils.ToAbsoluteUrl(@"~/index.html" + "#" + @"/shoppingCart"), Utils.ToAbsoluteUrl(@"~/index.html" + "#" + @"/shoppingCart"), 1);
+            using (var service = new UserWSSoapClient())
+            {
+                return service.GetSingleSigonUrlToOrderWizard(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, customer.Email, productId, orderProductId, customer.SelectedCultureId, Utils.ToAbsoluteUrl(@"~/index.html" + "#" + @"/shoppingCart"), Utils.ToAbsoluteUrl(@"~/index.html" + "#" + @"/shoppingCart"), Utils.ToAbsoluteUrl(@"~/index.html" + "#" + @"/shoppingCart"), 1);
+            }
         }
 
         public static User GetUserByEmail(string email)
         {
-            var service = new UserWSSoapClient();
-            return service.GetUserByEmail(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, email);
+            using (var service = new UserWSSoapClient())
+            {
+                return service.GetUserByEmail(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, email);
+            }
         }
 
     }
