@@ -239,19 +239,11 @@ public class Service : IService
 		return ProcessRequest(() =>
 		{
 			// check if order product exists in uStore database
-			try
+			var orderProduct = OrderProductWSConsumer.GetOrderProduct(orderProductId);
+			if (orderProduct != null)
 			{
-				var orderProduct = OrderProductWSConsumer.GetOrderProduct(orderProductId);
-				if (orderProduct != null)
-				{
-					var OrderId = Utils.GetCartId(sessionKey);
-					PunchoutDbRepository.AddItem(sessionKey, orderProductId.ToString(), null);
-				}
-			}
-			catch (Exception e)
-			{
-				Log.Error("AddOrderProduct()", e);
-				throw;
+				var OrderId = Utils.GetCartId(sessionKey);
+				PunchoutDbRepository.AddItem(sessionKey, orderProductId.ToString(), null);
 			}
 			return GetShoppingCart(sessionKey);
 		});
