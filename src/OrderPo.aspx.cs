@@ -12,6 +12,7 @@ using dalteTra.Logic.Models.Punchout.OrderPo;
 using System.Net;
 using dalteTra.Logic.BLL.Base;
 using dalteTra.Logic.Models.Entities.uStoreDb;
+using dalteTra.Logic.Models.Enums;
 using uStoreWsApi = dalteTra.Logic.DAL.Repository.uStoreWsApi;
 using System.IO;
 using dalteTra.Logic;
@@ -69,7 +70,7 @@ namespace dalteTra
 
         private void UpdateOrderBillAddress(int orderId, int userId)
         {
-            var billingAddressType = 2;
+            var billingAddressType = (int)AddressType.Bill;
             var billingAddress = uStoreDbRepository.GetUserAddress(userId, billingAddressType);
             uStoreDbRepository.UpdateOrderBillAddress(orderId, billingAddress);
         }
@@ -118,7 +119,7 @@ namespace dalteTra
         private void AddDeliveryTentativeInfo(PunchOutCompletionResponse punchOutCompletionRequestData, Order order)
         {
             Store store = uStoreWsApi.StoreWSConsumer.GetStore(order.StoreID);
-            Address address = uStoreDbRepository.GetUserAddress(order.UserID, 1);
+            Address address = uStoreDbRepository.GetUserAddress(order.UserID, (int)AddressType.Ship);
             Tuple<int, int, int> deliveryProviderInfo = uStoreDbRepository.GetDeliveryProviderInfo();
             DeliveryTentative deliveryTentative = new DeliveryTentative()
             {
@@ -216,8 +217,8 @@ namespace dalteTra
 
         private void UpdateUserAddress(PunchOutCompletionResponse response, Order order, int userId)
         {
-            var billingAddressType = 2;
-            var shippingAddressType = 1;
+            var billingAddressType = (int)AddressType.Bill;
+            var shippingAddressType = (int)AddressType.Ship;
             var billingAddress = uStoreDbRepository.GetUserAddress(userId, billingAddressType);
             var shippingAddress = uStoreDbRepository.GetUserAddress(userId, shippingAddressType);
 
@@ -244,7 +245,7 @@ namespace dalteTra
                     address.OrderId = order.OrderID;
                     address.StoreId = order.StoreID;
                     address.IsDefault = true;
-                    address.StatusID = 1;
+                    address.StatusID = (int)AddressStatus.Active;
                     address.UserID = userId;
 
                     return address;

@@ -74,7 +74,7 @@ namespace dalteTra
                                 Currency = currency.Abbreviation,
                                 Classification = null,
                                 Classdomain = null,
-                                Uom = ((PunchoutUOM)(product.IsPack ? 1 : 0)).ToString(),
+                                Uom = (product.IsPack ? PunchoutUOM.PK : PunchoutUOM.EA).ToString(),
                                 PackSize = product.IsPack ? (int?)product.ProductUnitAmount : null,
                                 Description = Utils.SubmitPONameFormatted(product),
                                 Language = "en",

@@ -9,6 +9,7 @@ using dalteTra.Logic.Models.ViewModel;
 using Newtonsoft.Json;
 using dalteTra.Logic.DAL.Repository.Dao;
 using dalteTra.Logic.Models.Entities.uStoreDb;
+using dalteTra.Logic.Models.Enums;
 using dalteTra.Logic.DAL.Repository.uStoreWsApi;
 using dalteTra.Logic.DAL.Repository.Db;
 
@@ -93,8 +94,8 @@ namespace dalteTra
     || product.ProductInventory.GetStoreInventoryQuantity() > 0
 )
 && product.RequireProofApproval == false //Hide plus button on products that require proof approval
-&& product.Doc.DocTypeID == 2 //Not a template
-&& (from pi in product.Dial where pi.VisibleToCustomer == true && pi.IsProperty == true && pi.StatusID == 1 select pi).ToList().Count == 0;
+&& product.Doc.DocTypeID == (int)DocumentType.Static //Not a template
+&& (from pi in product.Dial where pi.VisibleToCustomer == true && pi.IsProperty == true && pi.StatusID == (int)uStoreStatus.Active select pi).ToList().Count == 0;
 
 
             //Modifier information.

@@ -48,7 +48,7 @@ namespace dalteTra.Logic
             // Document type 1 takes the extension from the newest successful proof, falling back
             // to the product's default proof type name and then to "pdf", also when there is no
             // successful proof or no proof list.
-            if (this.Document.DocTypeID == 1)
+            if (this.Document.DocTypeID == (int)DocumentType.Dynamic)
             {
                 extension = proofs?.Where(e => e.IsProofSuccessful)
                     .OrderByDescending(e => e.ProofID)
@@ -57,7 +57,7 @@ namespace dalteTra.Logic
                 if (string.IsNullOrWhiteSpace(extension)) extension = ((ProofType)Product.DefaultProofType).ToString().ToLower();
                 if (string.IsNullOrWhiteSpace(extension)) extension = "pdf";
             }
-            else if (this.Document.DocTypeID == 2)
+            else if (this.Document.DocTypeID == (int)DocumentType.Static)
             {
                 // Document type 2 takes the extension from the static proof file path.
                 extension = Path.GetExtension(Document.StaticDocProofLocation).TrimStart('.');
@@ -77,7 +77,7 @@ namespace dalteTra.Logic
                     this.Proof = proofs.OrderBy(p => p.ProofDate).LastOrDefault();
 
 
-                    if (this.Document.DocTypeID == 1)
+                    if (this.Document.DocTypeID == (int)DocumentType.Dynamic)
                     {
 
                         // Pages stay null unless the latest proof has a production job and
@@ -89,7 +89,7 @@ namespace dalteTra.Logic
                             this.PagesCount = this.Pages.Count();
                         }
                     }
-                    else if (this.Document.DocTypeID == 2)
+                    else if (this.Document.DocTypeID == (int)DocumentType.Static)
                     {
                         this.Pages = ProductionWSConsumer.DownloadProof(this.Proof.ProofID);
                         this.Id = this.Proof.ProofID;

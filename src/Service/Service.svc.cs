@@ -438,7 +438,7 @@ public class Service : IService
 				orderProductId = OrderProductWSConsumer.CreateOrderProduct(productId, orderId);
 				Log.DebugFormat("AddOrderProduct() Success");
 				OrderProductWSConsumer.AddQuantityOfOrderProductToCart(orderProductId, orderId, quantity);
-				OrderProductWSConsumer.SetDelivery(orderProductId, 3, 6);
+				OrderProductWSConsumer.SetDelivery(orderProductId, (int)Logic.Models.Enums.DeliveryMethod.Void, (int)Logic.Models.Enums.DeliveryProvider.Void_Delivery);
 				Log.DebugFormat("OrderProductWSConsumer.AddOrderProductToCart Success");
 				AddOrderProduct(sessionKey, orderProductId);
 				return new Response { ExcMessage = "" };

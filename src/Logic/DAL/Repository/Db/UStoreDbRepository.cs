@@ -151,7 +151,7 @@ namespace dalteTra.Logic.DAL.Repository.Db
             // profile, status 1, and in at least one group with status 1 and type 1. Anything
             // failing this is never returned.
             var products = db.Product_Culture.Where(_ => _.Product.StoreID == storeId && _.CultureID == cultureId && _.Product.IsProfile == false
-                && _.Product.StatusID == 1 && _.Product.ProductGroupMemberships.Where(pgm => pgm.ProductGroup.StatusID == 1 && pgm.ProductGroup.ProductGroupType == 1).Count() > 0);
+                && _.Product.StatusID == (int)uStoreStatus.Active && _.Product.ProductGroupMemberships.Where(pgm => pgm.ProductGroup.StatusID == (int)uStoreStatus.Active && pgm.ProductGroup.ProductGroupType == 1).Count() > 0);
 
             // The display order comes from the membership in the requested group only. Without a
             // group id, no ordering is applied.
@@ -249,7 +249,7 @@ namespace dalteTra.Logic.DAL.Repository.Db
                 {
                     // When the config sets a copies type, product.Doc must be non-null, because
                     // DocTypeID is read without a check.
-                    var isDoc_Calendar = product.Doc.DocTypeID == 14;
+                    var isDoc_Calendar = product.Doc.DocTypeID == (int)DocumentType.KitDocument;
                     var _copiesType = copiesType.GetValueOrDefault();
                     var isSelected = copiesType == CopiesType.CustomerSelection && copiesType != null;
 
@@ -258,7 +258,7 @@ namespace dalteTra.Logic.DAL.Repository.Db
                     // is ProcessJob.
                     if (_copiesType != CopiesType.CustomerSelection || copiesType == null || 
                         (isDoc_Calendar
-                        && product.Doc.DocTypeID == 2
+                        && product.Doc.DocTypeID == (int)DocumentType.Static
                         && pricingModelPriceStepList != null 
                         && pricingModelPriceStepList.Count() == 0))
                     {
@@ -299,7 +299,7 @@ namespace dalteTra.Logic.DAL.Repository.Db
                 // An empty id list yields an empty result. Only memberships in groups with status
                 // 1 and type 1 are returned.
                 return db.ProductGroupMemberships.Where(
-                    pgm => productIds.Any(_ => _ == pgm.ProductID) && pgm.ProductGroup.StatusID == 1 && pgm.ProductGroup.ProductGroupType == 1).ToList();
+                    pgm => productIds.Any(_ => _ == pgm.ProductID) && pgm.ProductGroup.StatusID == (int)uStoreStatus.Active && pgm.ProductGroup.ProductGroupType == 1).ToList();
             });
         }
 
@@ -336,7 +336,7 @@ namespace dalteTra.Logic.DAL.Repository.Db
             {
                 // The group filter and the group id are both passed, so the result holds only
                 // members of that group, sorted by their display order in it.
-                var products = Products(db, cultureId, storeId, _ => _.Product.ProductGroupMemberships.Where(pgm => pgm.ProductGroupID == productGroupId && pgm.ProductGroup.StatusID == 1 && pgm.ProductGroup.ProductGroupType == 1).Count() > 0, null, productGroupId).ToList();
+                var products = Products(db, cultureId, storeId, _ => _.Product.ProductGroupMemberships.Where(pgm => pgm.ProductGroupID == productGroupId && pgm.ProductGroup.StatusID == (int)uStoreStatus.Active && pgm.ProductGroup.ProductGroupType == 1).Count() > 0, null, productGroupId).ToList();
                 return products;
             });
         }
