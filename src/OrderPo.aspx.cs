@@ -37,8 +37,8 @@ namespace dalteTra
                 int orderId = orderProduct.OrderID;
                 Order order = uStoreWsApi.OrderWSConsumer.GetOrder(orderId);
                 int userId = order.UserID;
-                string ponumber = punchOutCompletionRequestData.Details.Contact.Email;
-                string ponote = punchOutCompletionRequestData.Header.po_order_id;
+                string customerEmail = punchOutCompletionRequestData.Details.Contact.Email;
+                string poOrderId = punchOutCompletionRequestData.Header.po_order_id;
                 XmlDocument xmlDetails = ConvertJSONRequestToXMLDocument();
 
                 Log.Info("UpdateUserAddress");
@@ -57,7 +57,7 @@ namespace dalteTra
                 SendConfirmationToPunchout(punchOutCompletionRequestData, order);
 
                 Log.InfoFormat("CreateOrder ID: {0}, XML Details: {1}", orderId, xmlDetails.OuterXml);
-                PunchoutDbRepository.CreateOrder(ponumber, userId, orderId, ponote, xmlDetails);
+                PunchoutDbRepository.CreateOrder(customerEmail, userId, orderId, poOrderId, xmlDetails);
 
                 Utils.HandleSuccessResult(Response, orderId);
             }

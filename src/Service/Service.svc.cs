@@ -48,17 +48,17 @@ public class Service : IService
 			Watcher.Start();
 			Response response = new Response() { Products = new List<Product>(), BreadCrumbs = new List<BreadCrumb>() };
 			Customer customer = Customer.GetBySessionID(sessionKey);
-			int regionId = Customer.GetSelectedCultureId(sessionKey);
+			int cultureId = Customer.GetSelectedCultureId(sessionKey);
 			Log.DebugFormat("Time consumed inside GetProducts we method right after GetBySessionID and GetSelectedCultureId {0}", Watcher.Elapsed.TotalSeconds);
 			Watcher.Restart();
 			List<ProductGroup> productGroups = ProductGroupWSConsumer
-				.GetProductGroupList(regionId, customer.uStoreUserId)
+				.GetProductGroupList(cultureId, customer.uStoreUserId)
 				.Select(e => Utils.Convert(e))
 				.ToList();
 			Log.DebugFormat("GetProducts web method right after call uStore WS API getProductGroupList time consumed {0}", Watcher.Elapsed.TotalSeconds);
 			Watcher.Restart();
 
-			var loc = Localization.Get(regionId);
+			var loc = Localization.Get(cultureId);
 			if (productGroupId > 0)
 			{
 				response.BreadCrumbs.Add(new BreadCrumb { Url = "#/home", Title = loc.Header_Home.ToLower() });
@@ -85,7 +85,7 @@ public class Service : IService
 			{
 				Log.DebugFormat("GetProducts web method before UStoreDbRepository get products time consumed {0}", Watcher.Elapsed.TotalSeconds);
 				Watcher.Restart();
-				var products = UStoreDbRepository.GetProductsByProductGroupId(productGroupId, regionId, AppSettings.current.StoreID)
+				var products = UStoreDbRepository.GetProductsByProductGroupId(productGroupId, cultureId, AppSettings.current.StoreID)
 					.Select(e => Utils.Convert(e, loc))
 					.ToList();
 				Log.DebugFormat("Time for UStoreDbRepository get products {0}", Watcher.Elapsed.TotalSeconds);
@@ -100,7 +100,7 @@ public class Service : IService
 					foreach (var productGroup in response.ProductGroups)
 					{
 						productGroup.Products = new List<Product>();
-						Utils.CollectAllProductsByGroup(UStoreDbRepository, productGroup.ID, regionId, productGroups, productGroup.Products, customer);
+						Utils.CollectAllProductsByGroup(UStoreDbRepository, productGroup.ID, cultureId, productGroups, productGroup.Products, customer);
 					}
 				}
 			}
@@ -259,10 +259,10 @@ public class Service : IService
 			Log.Debug(sessionKey);
 			var response = new Response();
 			Customer customer = Customer.GetBySessionID(sessionKey);
-			int regionId = Customer.GetSelectedCultureId(sessionKey);
+			int cultureId = Customer.GetSelectedCultureId(sessionKey);
 			var prevTime = Watcher.Elapsed.TotalSeconds;
 			response.ProductGroups = ProductGroupWSConsumer
-				.GetProductGroupList(regionId, customer.uStoreUserId)
+				.GetProductGroupList(cultureId, customer.uStoreUserId)
 				.Where(e => e.ParentGroupID <= 0)
 				.Select(e => Utils.Convert(e))
 				.ToList();
@@ -314,9 +314,9 @@ public class Service : IService
 		return ProcessRequest(() =>
 		{
 			Log.Debug("GetProductsForSearch()");
-			int regionId = Customer.GetSelectedCultureId(sessionKey);
-			var loc = Localization.Get(regionId);
-			var products = UStoreDbRepository.SearchProducts(searchQuery, regionId, AppSettings.current.StoreID)
+			int cultureId = Customer.GetSelectedCultureId(sessionKey);
+			var loc = Localization.Get(cultureId);
+			var products = UStoreDbRepository.SearchProducts(searchQuery, cultureId, AppSettings.current.StoreID)
 				.Select(e => Utils.Convert(e, loc))
 				.ToList();
 			var userId = GetCurrentUserUstoreId(sessionKey);
@@ -476,10 +476,10 @@ public class Service : IService
 			Log.Debug(sessionKey);
 			var response = new Response();
 			Customer customer = Customer.GetBySessionID(sessionKey);
-			int regionId = Customer.GetSelectedCultureId(sessionKey);
+			int cultureId = Customer.GetSelectedCultureId(sessionKey);
 			var prevTime = Watcher.Elapsed.TotalSeconds;
 			response.ProductGroupsList = ProductGroupWSConsumer
-				.GetProductGroupList(regionId, customer.uStoreUserId)
+				.GetProductGroupList(cultureId, customer.uStoreUserId)
 				.Select(e => Utils.Convert(e))
 				.ToList();
 			Log.DebugFormat("Call uStore WS API to GetProductGroupsList time consumed {0}", Watcher.Elapsed.TotalSeconds - prevTime);
