@@ -98,7 +98,7 @@ namespace dalteTra
                 double ratio = 1;
                 if (width > newWidth)
                 {
-                    ratio = (double)newWidth / (double)width;
+                    ratio = (double)newWidth / width;
                     width = newWidth;
                     height = (int)(height * ratio);
                 }
@@ -106,7 +106,7 @@ namespace dalteTra
 
                 if (height > newHeight)
                 {
-                    ratio = (double)newHeight / (double)height;
+                    ratio = (double)newHeight / height;
                     height = newHeight;
                     width = (int)(width * ratio);
                 }

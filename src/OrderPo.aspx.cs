@@ -146,8 +146,7 @@ namespace dalteTra
         private void SendConfirmationToPunchout(PunchOutCompletionResponse punchOutCompletionRequestData, Order order)
         {
             List<CompletionRequestItem> items = new List<CompletionRequestItem>();
-            int ordersId = order.OrderID;
-            List<OrderProduct> productList = uStoreWsApi.OrderProductWSConsumer.GetOrderProductList(ordersId);
+            List<OrderProduct> productList = uStoreWsApi.OrderProductWSConsumer.GetOrderProductList(order.OrderID);
             foreach (var it in punchOutCompletionRequestData.Items)
             {
                 foreach (var pi in productList)
@@ -182,7 +181,7 @@ namespace dalteTra
                     {
                         Header = new CompletionRequestHeader
                         {
-                            ExtOrderId = ordersId.ToString(),
+                            ExtOrderId = order.OrderID.ToString(),
                             ExtNoticeId = order.StoreID.ToString(),
                             NoticeDate = punchOutCompletionRequestData.Header.po_order_date,
                             OrderRequestId = punchOutCompletionRequestData.Header.order_request_id,
@@ -284,13 +283,13 @@ namespace dalteTra
             var countryObj = CountryList.FirstOrDefault(e => string.IsNullOrWhiteSpace(countryCode)
                     ? string.Compare(e.Name, country, true) == 0
                     : string.Compare(e.Code, countryCode, true) == 0);
-            return countryObj != null ? countryObj.CountryID : (int?)0;
+            return countryObj != null ? countryObj.CountryID : 0;
         }
 
         private int? GetAddressState(string stateName)
         {
             var state = StateList.FirstOrDefault(e => string.Compare(e.Code, stateName, true) == 0);
-            return state != null ? state.StateID : (int?)0;
+            return state != null ? state.StateID : 0;
         }
     }
 }

@@ -65,7 +65,7 @@ namespace dalteTra
                         {
                             var product = uStoreDbRepository.GetProduct(op.ProductID, cultureId, order.StoreID);
 
-                            var punchoutCartSubmissionRequestItem = new CartSubmissionRequestItem
+                            return new CartSubmissionRequestItem
                             {
                                 Quantity = op.TotalQuantity,
                                 Supplierid = op.OrderProductID.ToString(),
@@ -89,7 +89,6 @@ namespace dalteTra
                                     GetCustomizationDials(op, cultureId)
                                          .Union(GetProductProperties(op, cultureId)).ToList()
                             };
-                            return punchoutCartSubmissionRequestItem;
                         }).ToList()
                 }
             };
@@ -109,7 +108,7 @@ namespace dalteTra
                 uStoreWsApi.CustomizationStepWSConsumer.GetCustomizationStepList(orderProduct.ProductID, cultureId)
                            .Select(e => e.CustomizationStepID)
                            .ToList();
-            var customProps =
+            return
                 customizationStepIds.SelectMany(
                                         e =>
                                         uStoreWsApi.CustomizationDialWSConsumer.GetCustomizationDialList(e, cultureId))
@@ -122,7 +121,6 @@ namespace dalteTra
                                         IsProperty = "0"
                                     })
                                     .ToList();
-            return customProps;
         }
 
         private List<PropertyInfo> GetProductProperties(OrderProduct orderProduct, int cultureId)

@@ -17,7 +17,7 @@ namespace dalteTra
 {
     public static class Utils
     {
-        public static dalteTra.Logic.Models.ViewModel.Product Convert(this ProductDAO productDao, Localization loc)
+        public static dalteTra.Logic.Models.ViewModel.Product Convert(this ProductDAO product, Localization loc)
         {
             //GetProductsByProductGroupId
             Func<String, ProductInventory, ProductUnitType_Culture, String> checkInventoryAndGetMessage = (msg, productInventory, productUnitType) =>
@@ -70,7 +70,6 @@ namespace dalteTra
             };
 
 
-            var product = productDao;
             var ssoProduct = (new Logic.Models.ViewModel.Product()
             {
                 ID = product.ID,
@@ -162,8 +161,7 @@ namespace dalteTra
         public static int GetCartId(string sessionKey)
         {
             var customer = Customer.GetBySessionID(sessionKey);
-            var cartId = OrderWSConsumer.GetCartId(customer.uStoreUserId);
-            return cartId;
+            return OrderWSConsumer.GetCartId(customer.uStoreUserId);
         }
 
         public static void CollectAllProductsByGroup(UStoreDbRepository repository, int id, int cultureId, List<Logic.Models.ViewModel.ProductGroup> productGroupList, List<Logic.Models.ViewModel.Product> list, Customer user)
@@ -216,8 +214,7 @@ namespace dalteTra
 
         public static string ProductNameFormatted(string format, ProductDAO product)
         {
-            Func<string, bool> IsNullOrWhiteSpace = string.IsNullOrWhiteSpace;
-            if (!IsNullOrWhiteSpace(product.CatalogNumber) && !IsNullOrWhiteSpace(format))
+            if (!string.IsNullOrWhiteSpace(product.CatalogNumber) && !string.IsNullOrWhiteSpace(format))
                 return string.Format(format, product.Name, product.CatalogNumber);
             return product.Name;
         }

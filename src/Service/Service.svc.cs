@@ -242,7 +242,7 @@ public class Service : IService
 			var orderProduct = OrderProductWSConsumer.GetOrderProduct(orderProductId);
 			if (orderProduct != null)
 			{
-				var OrderId = Utils.GetCartId(sessionKey);
+				Utils.GetCartId(sessionKey);
 				PunchoutDbRepository.AddItem(sessionKey, orderProductId.ToString(), null);
 			}
 			return GetShoppingCart(sessionKey);
@@ -339,9 +339,7 @@ public class Service : IService
 												.Select(e => e.ProductID)
 												.ToList();
 		allowedProductIds = UStoreDbRepository.FilterAllowedProductIds(allowedProductIds, userId, Logic.Models.Enums.PermissionType.ViewProduct);
-		List<Product> filteredProductsList = products.Where(e => allowedProductIds.Contains(e.ID)).ToList();
-
-		return filteredProductsList;
+		return products.Where(e => allowedProductIds.Contains(e.ID)).ToList();
 	}
 
 	[WebInvoke(ResponseFormat = WebMessageFormat.Json, RequestFormat = WebMessageFormat.Json, BodyStyle = WebMessageBodyStyle.Wrapped)]
@@ -455,15 +453,13 @@ public class Service : IService
 
 	private int GetCurrentUserUstoreId(string sessionKey)
 	{
-		var currentUser = GetCurrentUser(sessionKey);
-		return currentUser.uStoreUserId;
+		return GetCurrentUser(sessionKey).uStoreUserId;
 	}
 
 	private Customer GetCurrentUser(string sessionKey)
 	{
 	    Log.Debug(sessionKey);
-		Customer customer = Customer.GetBySessionID(sessionKey);
-		return customer;
+		return Customer.GetBySessionID(sessionKey);
 	}
 
 	[WebInvoke(Method = "GET", ResponseFormat = WebMessageFormat.Json, RequestFormat = WebMessageFormat.Json)]

@@ -120,8 +120,7 @@ namespace dalteTra.Logic.DAL.Repository.Db
 
             return RunQuery(db =>
             {
-                List<Country> countryList = db.Country.ToList();
-                return countryList;
+                return db.Country.ToList();
             });
         }
         #endregion
@@ -132,8 +131,7 @@ namespace dalteTra.Logic.DAL.Repository.Db
         {
             return RunQuery(db =>
             {
-                var stateList = db.State.ToList();
-                return stateList;
+                return db.State.ToList();
             });
         }
         #endregion
@@ -336,8 +334,7 @@ namespace dalteTra.Logic.DAL.Repository.Db
             {
                 // The group filter and the group id are both passed, so the result holds only
                 // members of that group, sorted by their display order in it.
-                var products = Products(db, cultureId, storeId, _ => _.Product.ProductGroupMemberships.Where(pgm => pgm.ProductGroupID == productGroupId && pgm.ProductGroup.StatusID == (int)uStoreStatus.Active && pgm.ProductGroup.ProductGroupType == 1).Count() > 0, null, productGroupId).ToList();
-                return products;
+                return Products(db, cultureId, storeId, _ => _.Product.ProductGroupMemberships.Where(pgm => pgm.ProductGroupID == productGroupId && pgm.ProductGroup.StatusID == (int)uStoreStatus.Active && pgm.ProductGroup.ProductGroupType == 1).Count() > 0, null, productGroupId).ToList();
             });
         }
 
@@ -359,8 +356,7 @@ namespace dalteTra.Logic.DAL.Repository.Db
             {
                 // The store id is passed as a named SQL parameter to the stored procedure, not
                 // concatenated into the command text.
-                var cultureList = db.Database.SqlQuery<CultureInfoListByStore>("CultureInfo_ListByStore @StoreID", new SqlParameter("StoreID", storeId)).ToList();
-                return cultureList;
+                return db.Database.SqlQuery<CultureInfoListByStore>("CultureInfo_ListByStore @StoreID", new SqlParameter("StoreID", storeId)).ToList();
             });
         }
         #endregion
@@ -370,8 +366,7 @@ namespace dalteTra.Logic.DAL.Repository.Db
         {
             return RunQuery(db =>
             {
-                var pricingModelPriceStepList = db.Database.SqlQuery<PriceStep>("PricingModelPriceStep_List @ProductId, @CultureId", new SqlParameter("ProductId", productId), new SqlParameter("CultureId", cultureId)).ToList();
-                return pricingModelPriceStepList;
+                return db.Database.SqlQuery<PriceStep>("PricingModelPriceStep_List @ProductId, @CultureId", new SqlParameter("ProductId", productId), new SqlParameter("CultureId", cultureId)).ToList();
             });
         }
         #endregion
@@ -401,8 +396,7 @@ namespace dalteTra.Logic.DAL.Repository.Db
         {
             return RunQuery(db =>
             {
-                var productGroups = db.ProductGroups.ToList();
-                return productGroups;
+                return db.ProductGroups.ToList();
             });
         }
         #endregion

@@ -15,8 +15,7 @@ namespace dalteTra.Logic.DAL.Repository.uStoreWsApi
         {
             using (CultureWSSoapClient service = new CultureWSSoapClient())
             {
-                Culture[] productCulture = service.GetCultureByStore(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, storeId);
-                return productCulture;
+                return service.GetCultureByStore(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, storeId);
             }
         }
     }

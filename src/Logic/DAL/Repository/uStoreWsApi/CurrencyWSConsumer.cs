@@ -15,8 +15,7 @@ namespace dalteTra.Logic.DAL.Repository.uStoreWsApi
         {
             using (CurrencyWSSoapClient service = new CurrencyWSSoapClient())
             {
-                var currency = service.GetCurrency(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, currencyId);
-                return currency;
+                return service.GetCurrency(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, currencyId);
             }
         }
     }

@@ -17,9 +17,7 @@ namespace dalteTra.Logic.DAL.Repository.uStoreWsApi
         {
             using (CustomizationDialWSSoapClient service = new CustomizationDialWSSoapClient())
             {
-                List<CustomizationDial> stepListDial = new List<CustomizationDial>();
-                stepListDial = service.GetCustomizationDialList(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, customizationStepId, cultureId).ToList();
-                return stepListDial;
+                return service.GetCustomizationDialList(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, customizationStepId, cultureId).ToList();
             }
         }
         /// <summary>

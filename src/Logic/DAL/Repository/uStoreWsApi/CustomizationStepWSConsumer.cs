@@ -18,9 +18,7 @@ namespace dalteTra.Logic.DAL.Repository.uStoreWsApi
         {
             using (CustomizationStepWSSoapClient service = new CustomizationStepWSSoapClient())
             {
-                List<CustomizationStep> listStep = new List<CustomizationStep>();
-                listStep = service.GetCustomizationStepList(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, productId, cultureId).ToList();
-                return listStep;
+                return service.GetCustomizationStepList(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, productId, cultureId).ToList();
             }
         }
     }

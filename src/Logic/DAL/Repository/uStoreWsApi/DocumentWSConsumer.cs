@@ -13,8 +13,7 @@ namespace dalteTra.Logic.DAL.Repository.uStoreWsApi
         {
             using (DocumentWSSoapClient service = new DocumentWSSoapClient())
             {
-                Document document = service.GetDocument(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, documentId);
-                return document;
+                return service.GetDocument(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, documentId);
 
             }
         }

@@ -56,8 +56,7 @@ namespace dalteTra.Logic.DAL.Repository.uStoreWsApi
         {
             using (OrderProductWS.OrderProductWSSoapClient service = new OrderProductWS.OrderProductWSSoapClient())
             {
-                OrderProductWS.OrderProduct orderProduct = service.GetOrderProduct(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, orderProductId);
-                return orderProduct;
+                return service.GetOrderProduct(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, orderProductId);
             }
         }
 
@@ -113,8 +112,7 @@ namespace dalteTra.Logic.DAL.Repository.uStoreWsApi
         {
             using (OrderProductWS.OrderProductWSSoapClient service = new OrderProductWS.OrderProductWSSoapClient())
             {
-                OrderProductWS.OrderProduct orderProduct = service.RecalculatePrice(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, orderProductId);
-                return orderProduct;
+                return service.RecalculatePrice(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, orderProductId);
             }
         }
         /// <summary>
@@ -124,8 +122,7 @@ namespace dalteTra.Logic.DAL.Repository.uStoreWsApi
         {
             using (OrderProductWS.OrderProductWSSoapClient service = new OrderProductWS.OrderProductWSSoapClient())
             {
-                OrderProductWS.Proof[] proof = service.GetProofList(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, orderProductId);
-                return proof;
+                return service.GetProofList(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, orderProductId);
             }
         }                                    
     }

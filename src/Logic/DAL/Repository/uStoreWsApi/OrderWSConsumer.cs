@@ -13,8 +13,7 @@ namespace dalteTra.Logic.DAL.Repository.uStoreWsApi
             using (OrderWSSoapClient service = new OrderWSSoapClient())
             {
                 // The order is read in the culture set in settings, not one chosen by the caller.
-                Order order = service.GetOrder(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, orderId, AppSettings.current.CultureID);
-                return order;
+                return service.GetOrder(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, orderId, AppSettings.current.CultureID);
             }
         }
         /// <summary>

@@ -15,9 +15,7 @@ namespace dalteTra.Logic.DAL.Repository.uStoreWsApi
         {
             using (ProductPropertyWSSoapClient service = new ProductPropertyWSSoapClient())
             {
-                List<ProductProperty> productProperties = new List<ProductProperty>();
-                productProperties = service.GetProductPropertyList(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, productId, cultureId).ToList();
-                return productProperties;
+                return service.GetProductPropertyList(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, productId, cultureId).ToList();
             }
         }
         /// <summary>
@@ -29,13 +27,10 @@ namespace dalteTra.Logic.DAL.Repository.uStoreWsApi
         {
             using (ProductPropertyWSSoapClient service = new ProductPropertyWSSoapClient())
             {
-                List<ProductProperty> properties = new List<ProductProperty>();
-                List<ProductPropertyValue> productPropertiesValueList = new List<ProductPropertyValue>();
-
                 // Both lists are fetched on the same client before pairing, so one failing call
                 // fails the whole method.
-                properties = service.GetProductPropertyList(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, productId, cultureId).ToList();
-                productPropertiesValueList = service.GetProductPropertyValueList(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, orderProductId).ToList();
+                List<ProductProperty> properties = service.GetProductPropertyList(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, productId, cultureId).ToList();
+                List<ProductPropertyValue> productPropertiesValueList = service.GetProductPropertyValueList(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, orderProductId).ToList();
 
                 Dictionary<ProductProperty, ProductPropertyValue> productPropertiesWithValue = new Dictionary<ProductProperty, ProductPropertyValue>();
 

@@ -32,8 +32,7 @@ namespace dalteTra.Logic.DAL.Repository.uStoreWsApi
         {
             using (var service = new ProductWSSoapClient())
             {
-                Product returnValue = service.GetProduct(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, productId, cultureId);
-                return returnValue;
+                return service.GetProduct(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, productId, cultureId);
             }
         }
         

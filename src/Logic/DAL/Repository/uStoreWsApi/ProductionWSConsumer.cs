@@ -16,8 +16,7 @@ namespace dalteTra.Logic.DAL.Repository.uStoreWsApi
         {
             using (ProductionWSSoapClient service = new ProductionWSSoapClient())
             {
-                byte [][]document = service.DownloadProof(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, proofId);
-                return document;
+                return service.DownloadProof(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, proofId);
 
             }
         }

@@ -11,8 +11,7 @@ namespace dalteTra.Logic.DAL.Repository.uStoreWsApi
         {
             using (var service = new StoreWSSoapClient())
             {
-                Store wsStore = service.GetStore(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, storeId, cultureId);
-                return wsStore;
+                return service.GetStore(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, storeId, cultureId);
             }
         }
 

@@ -15,8 +15,7 @@ namespace dalteTra.Logic.DAL.Repository.uStoreWsApi
             {
                 // The two zero arguments are passed fixed for every call, so only the subtotal and
                 // product vary.
-                decimal price = service.CalculateTax(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, subTotalPrice, 0, 0, productId);
-                return price;
+                return service.CalculateTax(AppSettings.current.AdminUserName, AppSettings.current.AdminPassword, subTotalPrice, 0, 0, productId);
             }
         }
        
