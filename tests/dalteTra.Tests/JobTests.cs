@@ -15,7 +15,7 @@ namespace dalteTra.Tests
         static string ImagesFolder = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/StoreServer/Images/");
 
         [Fact]
-        public void J01_SignInCreatesTheUserKeepsTheSessionAndRedirectsHome()
+        public void SignInCreatesTheUserKeepsTheSessionAndRedirectsHome()
         {
             using (var s = new Storefront())
             {
@@ -31,7 +31,7 @@ namespace dalteTra.Tests
         }
 
         [Fact]
-        public void J02_BrowseShowsVisibleGroupsAndProductsInDisplayOrder()
+        public void BrowseShowsVisibleGroupsAndProductsInDisplayOrder()
         {
             using (var s = new Storefront())
             {
@@ -54,7 +54,7 @@ namespace dalteTra.Tests
         }
 
         [Fact]
-        public void J03_ImagesAreThumbnailsResizedOnRequestOrTheLogo()
+        public void ImagesAreThumbnailsResizedOnRequestOrTheLogo()
         {
             using (var s = new Storefront())
             {
@@ -73,7 +73,7 @@ namespace dalteTra.Tests
         }
 
         [Fact]
-        public void J04_SearchMatchesIgnoringCaseAndEmptyGivesAll()
+        public void SearchMatchesIgnoringCaseAndEmptyGivesAll()
         {
             using (var s = new Storefront())
             {
@@ -85,7 +85,7 @@ namespace dalteTra.Tests
         }
 
         [Fact]
-        public void J05_SettingsFollowTheChosenCulture()
+        public void SettingsFollowTheChosenCulture()
         {
             using (var s = new Storefront())
             {
@@ -104,7 +104,7 @@ namespace dalteTra.Tests
         }
 
         [Fact]
-        public void J06_CustomerInfoCountsThisSessionsItems()
+        public void CustomerInfoCountsThisSessionsItems()
         {
             using (var s = new Storefront())
             {
@@ -130,7 +130,7 @@ namespace dalteTra.Tests
         }
 
         [Fact]
-        public void J07_CustomizingOnTheStoreServerPutsTheOrderProductInTheCart()
+        public void CustomizingOnTheStoreServerPutsTheOrderProductInTheCart()
         {
             using (var s = new Storefront())
             {
@@ -146,7 +146,7 @@ namespace dalteTra.Tests
         }
 
         [Fact]
-        public void J08_QuickAddPutsTheQuantityWithDeliveryInTheCart()
+        public void QuickAddPutsTheQuantityWithDeliveryInTheCart()
         {
             using (var s = new Storefront())
             {
@@ -160,7 +160,7 @@ namespace dalteTra.Tests
         }
 
         [Fact]
-        public void J09_CartShowsPricedLinesAndDeleteAndClearEmptyIt()
+        public void CartShowsPricedLinesAndDeleteAndClearEmptyIt()
         {
             using (var s = new Storefront())
             {
@@ -183,7 +183,7 @@ namespace dalteTra.Tests
         }
 
         [Fact]
-        public void J10_PostFormSendsTheCartBackToTheReturnUrl()
+        public void PostFormSendsTheCartBackToTheReturnUrl()
         {
             using (var s = new Storefront())
             {
@@ -206,7 +206,7 @@ namespace dalteTra.Tests
         }
 
         [Fact]
-        public void J11_CancelDeletesTheLinesAndReturns()
+        public void CancelDeletesTheLinesAndReturns()
         {
             using (var s = new Storefront())
             {
@@ -234,7 +234,7 @@ namespace dalteTra.Tests
         }
 
         [Fact]
-        public void J12_PurchaseOrderSubmitsTheOrderAndConfirmsIt()
+        public void PurchaseOrderSubmitsTheOrderAndConfirmsIt()
         {
             using (var s = new Storefront())
             {
@@ -258,7 +258,7 @@ namespace dalteTra.Tests
         }
 
         [Fact]
-        public void J13_ProofPreviewShowsTheProofPages()
+        public void ProofPreviewShowsTheProofPages()
         {
             using (var s = new Storefront())
             {
